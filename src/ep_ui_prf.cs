@@ -1,0 +1,1965 @@
+using System;
+using System.Collections;
+using System.Xml;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web;
+using Ramco.VW.RT.State;
+using System.Web;
+using System.Collections.Generic;
+
+using Plf.Ramco.WebCallout.Interface;
+
+using System.Web.Security;
+using System.Security.Principal;
+using System.Web.UI;
+
+namespace acmodcompfly_
+{
+    public class ScreenBusinessObject : IILBO, IContext, IIlboCallOut
+    {
+
+        #region Control/View Events
+        public IControl GetControl(string sControlID)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void UpdateScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IGlobalVariable GetVariable(string sVariable)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+
+        #endregion     
+        #region Control/View Events
+        public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+
+        }
+        #endregion
+
+        public long GetDataItemInstances(string sLinkID, string sDataItemName)
+        {
+            try {
+
+                return 1;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #region PreProcessors
+        public bool PreProcess1()
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2()
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess3()
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #region Custom Methods
+
+        public void ResetControls()
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region Default Methods
+
+        #region Screen Section
+        public void GetScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public string GetDisplayURL(string sTabName)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+
+
+        #region Context Section
+        public void SetContextValue(string sContextName, object sContextValue)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public object GetContextValue(string sContextName)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #region Error Section
+        public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+        {
+            try {
+                ISessionManager objISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+
+                IMessage objMsg = objISManager.GetMessageObject();
+                objMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+            }
+            catch (Exception) { }
+        }
+        #endregion
+
+
+        #region Constructor
+
+        #region Start
+        /// <summary>
+        /// Starting of Constructor
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        /// <returns>
+        /// Returns true to continue execution of constructor
+        /// </returns>
+        public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool Constructor_Start(ref Hashtable htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #region End
+        /// <summary>
+        /// End of Constructor
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        /// <returns>
+        /// Returns true to continue execution of constructor
+        /// </returns>
+        public bool Constructor_End(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool Constructor_End(ref Hashtable htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+
+        #region After_AddViewInfo
+        /// <summary>
+        /// After_AddViewInfo of Constructor
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        /// <returns>
+        ///Returns true to continue execution of constructor
+        /// </returns>
+        public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #region Constructor/After_Controls
+        /// <summary>
+        /// After_InitializeControls of Constructor
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        /// <returns>
+        ///Returns true to continue execution of constructor
+        /// </returns>
+        public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+        {
+            try {
+                return true;
+            }
+            catch (Exception ex) {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+
+        #endregion
+
+        #region InitializeControls
+
+
+        #region InitializeControls/Start
+        /// <summary>
+        /// Start of InitializeControls
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : InitializeControls()", "ILBO0001", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_Start(ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : InitializeControls()", "ILBO0001", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region InitializeControls/End
+        /// <summary>
+        /// End of InitializeControls
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : InitializeControls()", "ILBO0001", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_End(ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : InitializeControls()", "ILBO0001", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region InitializeControls/ErrHdlr
+        /// <summary>
+        /// Error of InitializeControls
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        /// <param name="exx">
+        /// exx := Exception occured.
+        /// </param>
+        public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : InitializeControls()", "ILBO0001", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : InitializeControls()", "ILBO0001", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region ResetControls
+
+        #region ResetControls/Start
+        /// <summary>
+        /// Start of ResetControls
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ResetControls()", "ILBO0002", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void ResetControls_Start(ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ResetControls()", "ILBO0002", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region ResetControls/End
+        /// <summary>
+        /// End of ResetControls
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        public void ResetControls_End(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ResetControls()", "ILBO0002", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void ResetControls_End(ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ResetControls()", "ILBO0002", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region ResetControls/ErrHdlr
+        /// <summary>
+        /// Error of ResetControls
+        /// </summary>
+        /// <param name="htContextItems">
+        /// Context items collection.
+        /// </param>
+        /// <param name="exx">
+        /// exx := Exception occured.
+        /// </param>
+        public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ResetControls()", "ILBO0002", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ResetControls()", "ILBO0002", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region AddViewInfo
+
+
+        #region AddViewInfo/Start
+
+        public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_Start(ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region AddViewInfo/After_Context
+
+        public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region AddViewInfo/End
+
+        public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region AddViewInfo/ErrHdlr
+
+        public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : AddViewInfo()", "ILBO0003", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region GetControl
+
+        #region GetControl/Start
+
+        public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        {
+            try {
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try {
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetControl/End
+
+        public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        {
+            try {
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try {
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetControl/ErrHdlr
+
+        public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
+        {
+            try {
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+        {
+            try {
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region GetDataItem
+
+        #region GetDataItem/Start
+
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetDataItem/End
+
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetDataItem/ErrHdlr
+
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region GetDataItemInstances
+
+        #region GetDataItemInstances/Start
+
+        public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return 1;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            try {
+
+                return 1;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetDataItemInstances/End
+
+        public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return 1;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            try {
+
+                return 1;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetDataItemInstances/ErrHdlr
+
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try {
+
+                return 1;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+        {
+            try {
+
+                return 1;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region SetDataItem
+
+        #region SetDataItem/Start
+
+        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+        #region SetDataItem/End
+
+        public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region SetDataItem/ErrHdlr
+
+        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region GetVariable
+
+        #region GetVariable/Start
+
+        public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region PerformTask
+
+        #region PerformTask/Start
+
+        public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+        #endregion
+        #region PerformTask/After_Context
+
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+        #endregion
+        #region PerformTask/Before_ExecuteService
+
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+        #endregion
+        #region PerformTask/After_ExecuteService
+
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+        #endregion
+        #region PerformTask/End
+
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+
+        }
+        #endregion
+        #region PerformTask/ErrHdlr
+
+        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
+        {
+            sTargetURL = "";
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+                return false;
+            }
+        }
+        #endregion
+
+        #endregion
+        #region UpdateScreenData
+
+        #region UpdateScreenData/Start
+
+        public void UpdateScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void UpdateScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region UpdateScreenData/Inside_SelectCase_TabName
+
+        public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region UpdateScreenData/End
+
+        public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+
+            }
+        }
+
+        public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region UpdateScreenData/ErrHdlr
+
+        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region PreProcess1
+
+        #region PreProcess1/Start
+
+        public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess1_Start(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess1/End
+
+        public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess1_End(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess1/ErrHdlr
+
+        public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region PreProcess2
+
+        #region PreProcess2/Start
+
+        public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess2()", "ILBO0012", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2_Start(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess2()", "ILBO0012", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess2/After_ExecuteService
+
+        public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess2/End
+
+        public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess2()", "ILBO0012", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2_End(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess2()", "ILBO0012", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess2/ErrHdlr
+
+        public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess2()", "ILBO0012", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+
+        }
+
+        public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess2()", "ILBO0012", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+
+        }
+        #endregion
+
+        #endregion
+        #region PreProcess3
+
+        #region PreProcess3/Start
+
+        public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess3()", "ILBO0013", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess3_Start(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess3()", "ILBO0013", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess3/After_ExecuteService
+
+        public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess3/End
+
+        public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess3()", "ILBO0013", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess3_End(ref Hashtable htContextItems)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess3()", "ILBO0013", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region PreProcess3/ErrHdlr
+
+        public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess3()", "ILBO0013", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : PreProcess3()", "ILBO0013", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region GetContextValue
+
+        #region GetContextValue/Start
+
+        public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+        #region GetContextValue/End
+
+        public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetContextValue/ErrHdlr
+
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+
+                return null;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+        #endregion
+        #region SetContextValue
+
+        #region SetContextValue/Start
+
+        public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region SetContextValue/End
+
+        public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region SetContextValue/ErrHdlr
+
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+
+        }
+
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+
+        }
+        #endregion
+        #endregion
+        #region GetScreenData
+
+        #region GetScreenData/Start
+
+        public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetScreenData/End
+
+        public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetScreenData/ErrHdlr
+
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try {
+
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try {
+
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region GetTaskData
+
+        #region GetTaskData/Start
+
+        public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo)
+        {
+            try {
+
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetTaskData/End
+
+        public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo)
+        {
+            try {
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex);
+
+            }
+        }
+        #endregion
+        #region GetTaskData/ErrHdlr
+
+        public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo, ref Exception ex)
+        {
+            try {
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #endregion
+        #region GetDisplayURL
+
+        #region GetDisplayURL/Start
+        public string GetDisplayURL_Start(ref string sTabName)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetDisplayURL/End
+
+        public string GetDisplayURL_End(ref string sTabName)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region GetDisplayURL/ErrHdlr
+
+        public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+        {
+            try {
+
+                return "";
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+        #endregion
+        #region ExecuteService
+
+        #region ExecuteService/Start
+
+        public bool ExecuteService_Start(ref string sServiceName)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region ExecuteService/End
+
+        public bool ExecuteService_End(ref string sServiceName)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex) {
+                FillMessageObject("acmodcmpflynmprmmd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message); throw new Exception(ex.Message, ex);
+            }
+        }
+        #endregion
+        #region ExecuteService/ErrHdlr
+
+        public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+        {
+            try {
+
+                return true;
+            }
+            catch (Exception ex1) {
+                FillMessageObject("acmodcmpflynmprmmd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message); throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #endregion
+
+
+
+
+        public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        {
+
+            return true;
+        }
+
+        public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        {
+
+            return true;
+        }
+
+        public bool EndPerformTask_Start(IAsyncResult ar)
+        {
+
+            return true;
+        }
+
+        public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+
+            return true;
+        }
+
+        public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+
+            return true;
+        }
+
+        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+
+            return true;
+        }
+
+        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+
+            return true;
+        }
+
+        public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+
+            return true;
+        }
+
+        public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+
+            return true;
+        }
+
+        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+
+            return true;
+        }
+
+        public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
+        {
+
+            return true;
+        }
+
+        public bool EndExecuteService_End(ref IAsyncResult ar)
+        {
+
+            return true;
+        }
+
+        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
+        {
+
+            return true;
+        }
+
+        public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
+        {
+
+            return true;
+        }
+
+        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+
+            return true;
+        }
+
+        #endregion
+    }
+}
