@@ -118,14 +118,14 @@ static class Program
         if (!Say("PreProcess3_After_ExecuteService", callout.PreProcess3_After_ExecuteService(ref ctx))) return;
         if (!Say("PreProcess3_End", callout.PreProcess3_End(ref ctx))) return;
 
-        // 6. Performing a task; the runtime's own service run stands between ExecuteService_Start and _End
-        if (!Say("PerformTask", ilbo.PerformTask(control, "click", "", out url), url)) return;
+        // 6. Performing a task; the task with the runtime's own service run stands between ExecuteService_Start and _End
         if (!Say("PerformTask_Start", callout.PerformTask_Start(control, "click", "", out url, ref ctx), url)) return;
         if (!Say("PerformTask_After_Context", callout.PerformTask_After_Context(control, "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), url)) return;
         if (!Say("PerformTask_Before_ExecuteService", callout.PerformTask_Before_ExecuteService(control, "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), url)) return;
         if (!Say("ExecuteService_Start", callout.ExecuteService_Start(ref service))) return;
         try
         {
+            if (!Say("PerformTask", ilbo.PerformTask(control, "click", "", out url), url)) return;
             if (failure != null) throw new Exception(failure);
         }
         catch (Exception ex)

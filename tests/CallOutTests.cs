@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Web;
 using System.Xml;
@@ -137,16 +140,25 @@ namespace acmodcompfly_.Tests
             var callout = (IIlboCallOut)Create(name);
             ISMContext = (IContext)callout;
             string service = "ep_ui_prf", url;
-            Assert.True(((IILBO)callout).PerformTask("ctrl", "click", "", out url));
-            Assert.Equal("", url);
             Assert.True(callout.PerformTask_Start("ctrl", "click", "", out url, ref ctx));
             Assert.True(callout.PerformTask_After_Context("ctrl", "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Assert.True(callout.PerformTask_Before_ExecuteService("ctrl", "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Assert.True(callout.ExecuteService_Start(ref service));
+            Assert.True(((IILBO)callout).PerformTask("ctrl", "click", "", out url));
+            Assert.Equal("", url);
             Assert.True(callout.ExecuteService_End(ref service));
             Assert.True(callout.PerformTask_After_ExecuteService("ctrl", "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref result));
             Assert.True(callout.PerformTask_End("ctrl", "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref result));
             Assert.Equal("", url);
+
+            // The example, as the runtime, runs the task after the hooks that prepare it.
+            var output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            Assembly.Load("Example").GetType("Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { name } });
+            Console.SetOut(console);
+            Assert.Equal(new[] { "PerformTask_Start", "PerformTask_After_Context", "PerformTask_Before_ExecuteService", "ExecuteService_Start", "PerformTask", "ExecuteService_End" },
+                output.ToString().Split('\n').Select(line => line.Trim().Split(' ')[0]).SkipWhile(call => call != "PerformTask_Start").Take(6));
         }
 
         [Theory, MemberData(nameof(Classes))]
