@@ -1922,7 +1922,7 @@ namespace acmodcompfly_
         /// <param name="ISMContext">Context to dispatch conditions on successful execution of service</param>
         /// <param name="ISManager">ISManager</param>
         /// <param name="IMsg">IMessage to set the messages</param>
-        /// <param name="IHandler">Interface to call other session objects (Screen/Report/Airflow) </param>
+        /// <param name="IHandler">Interface to call other session objects (Screen/Report/Workflow) </param>
         /// <param name="IDBroker">Interface to connect to session object-level database</param>
         /// <param name="bServiceResult">Service success/failure result</param>
         public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
@@ -1954,7 +1954,7 @@ namespace acmodcompfly_
         /// <param name="ISMContext">Context to dispatch conditions on successful execution of service</param>
         /// <param name="ISManager">ISManager</param>
         /// <param name="IMsg">IMessage to set the messages</param>
-        /// <param name="IHandler">Interface to call other session objects (Screen/Report/Airflow) </param>
+        /// <param name="IHandler">Interface to call other session objects (Screen/Report/Workflow) </param>
         /// <param name="IDBroker">Interface to connect to session object-level database</param>
         /// <returns>true on success. If false, does a forced exit</returns>
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
@@ -1986,7 +1986,7 @@ namespace acmodcompfly_
         /// <param name="ISMContext">Context to dispatch conditions on successful execution of service</param>
         /// <param name="ISManager">ISManager</param>
         /// <param name="IMsg">IMessage to set the messages</param>
-        /// <param name="IHandler">Interface to call other session objects (Screen/Report/Airflow) </param>
+        /// <param name="IHandler">Interface to call other session objects (Screen/Report/Workflow) </param>
         /// <param name="IDBroker">Interface to connect to session object-level database</param>
         /// <param name="bServiceResult">Service success/failure result</param>
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)

@@ -17,7 +17,7 @@ namespace acmodcompfly_
     public class acmodcompflymn : IILBO, IContext, IIlboCallOut
     {
         #region ILBO Methods
-        #region IIlBO Methods
+        #region IILBO Methods
 
         public IControl GetControl(string sControlID)
         {
