@@ -52,7 +52,7 @@ static class Program
         XmlNode screenInfo = new XmlDocument().CreateElement("ep_ui_prf");
         bool result = true;
 
-        // 1. Screen set-up
+        // Screen set-up
         if (!Say("Constructor_Start", callout.Constructor_Start(ref ctx))) return;
         callout.InitializeControls_Start(ref ctx); Say("InitializeControls_Start", "done");
         callout.InitializeControls_End(ref ctx); Say("InitializeControls_End", "done");
@@ -66,7 +66,7 @@ static class Program
         ilbo.ResetControls(); Say("ResetControls", "done");
         callout.ResetControls_End(ref ctx); Say("ResetControls_End", "done");
 
-        // 2. Controls, data items and variables
+        // Controls, data items and variables
         Say("GetControl_Start", callout.GetControl_Start(ref ctx, ref control));
         Say("GetControl", ilbo.GetControl(control));
         Say("GetControl_End", callout.GetControl_End(ref ctx, ref control));
@@ -82,7 +82,7 @@ static class Program
         Say("GetVariable(ref, ref)", callout.GetVariable(ref variable, ref ctx));
         Say("GetVariable", ilbo.GetVariable(variable));
 
-        // 3. Screen and task data
+        // Screen and task data
         callout.GetScreenData_Start(ref tab, ref screenInfo, ref ctx); Say("GetScreenData_Start", "done");
         ilbo.GetScreenData(tab, screenInfo); Say("GetScreenData", "done");
         callout.GetScreenData_End(ref tab, ref screenInfo, ref ctx); Say("GetScreenData_End", "done");
@@ -97,7 +97,7 @@ static class Program
         Say("GetDisplayURL", ilbo.GetDisplayURL(tab));
         Say("GetDisplayURL_End", callout.GetDisplayURL_End(ref tab));
 
-        // 4. Context values
+        // Context values
         callout.SetContextValue_Start(ref context, ref contextValue, ref ctx); Say("SetContextValue_Start", "done");
         ISMContext.SetContextValue(context, contextValue); Say("SetContextValue", "done");
         callout.SetContextValue_End(ref context, ref contextValue, ref ctx); Say("SetContextValue_End", "done");
@@ -105,7 +105,7 @@ static class Program
         Say("GetContextValue", ISMContext.GetContextValue(context));
         Say("GetContextValue_End", callout.GetContextValue_End(ref context, ref ctx));
 
-        // 5. Pre-processing
+        // Pre-processing
         if (!Say("PreProcess1_Start", callout.PreProcess1_Start(ref ctx))) return;
         if (!Say("PreProcess1", ilbo.PreProcess1())) return;
         if (!Say("PreProcess1_End", callout.PreProcess1_End(ref ctx))) return;
@@ -118,7 +118,7 @@ static class Program
         if (!Say("PreProcess3_After_ExecuteService", callout.PreProcess3_After_ExecuteService(ref ctx))) return;
         if (!Say("PreProcess3_End", callout.PreProcess3_End(ref ctx))) return;
 
-        // 6. Performing a task; the task with the runtime's own service run stands between ExecuteService_Start and _End
+        // Performing a task; the task with the runtime's own service run stands between ExecuteService_Start and _End
         if (!Say("PerformTask_Start", callout.PerformTask_Start(control, "click", "", out url, ref ctx), url)) return;
         if (!Say("PerformTask_After_Context", callout.PerformTask_After_Context(control, "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), url)) return;
         if (!Say("PerformTask_Before_ExecuteService", callout.PerformTask_Before_ExecuteService(control, "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), url)) return;
@@ -130,7 +130,7 @@ static class Program
         }
         catch (Exception ex)
         {
-            // 8. and 9. The failed stages and the error report
+            // The failed stages and the error report
             Say("ExecuteService_ErrHdlr", callout.ExecuteService_ErrHdlr(ref service, ref ex));
             Say("PerformTask_ErrHdlr", callout.PerformTask_ErrHdlr(control, "click", "", out url, ref ctx, ref ex), url);
             callout.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + control + "\",  sEventName = \"click\", sEventDetails = \"\")", "ILBO0009", ex.Message); Say("FillMessageObject", "done");
@@ -140,7 +140,7 @@ static class Program
         if (!Say("PerformTask_After_ExecuteService", callout.PerformTask_After_ExecuteService(control, "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref result), url)) return;
         if (!Say("PerformTask_End", callout.PerformTask_End(control, "click", "", out url, ref ctx, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref result), url)) return;
 
-        // 7. Performing a task in two halves
+        // Performing a task in two halves
         AsyncCallback cb = null;
         var reqState = new VWRequestState();
         IAsyncResult ar = Task.CompletedTask;

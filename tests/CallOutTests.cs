@@ -13,7 +13,7 @@ using Xunit;
 
 namespace acmodcompfly_.Tests
 {
-    // One test a job of the callout classes, each over the four classes, called as the runtime calls them.
+    // Tests of the callout classes, each over the four classes, called as the runtime calls them.
     public class CallOutTests
     {
         public static IEnumerable<object[]> Classes()
